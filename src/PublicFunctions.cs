@@ -1,0 +1,248 @@
+using System;
+
+namespace WWFF_Logger
+{
+    class PublicFunctions
+    {
+    public static string reverseStr(string st)
+        {
+
+            char[] arr = st.ToCharArray();
+            Array.Reverse(arr);
+            st = new string(arr);
+            return st;
+        }
+        public static string ToStr(int x)
+        {
+            string outp = "";
+            outp = x.ToString();
+            return outp;
+        }
+        /// <summary>
+        /// Pads with spaces, then cuts to exactly x characters, so longer text is truncated. For
+        /// example, ("AB", 5) gives "AB   ". Substring throws if x is negative or longer than the
+        /// text plus the padding.
+        /// </summary>
+        public static string spaceEfter(string st, int x) {
+            string spc = "                                                                                                                             ";
+            string temp = st + spc;
+            st = temp.Substring(0, x);
+            return st;
+        }
+        public static string spaceFør(string st, int x)
+        {
+            string spc = "                                                                                                                             ";
+            // Reversing the padded text puts its end first, so the leading part of the reversed
+            // string holds the tail of st.
+            string temp = reverseStr(spc + st);
+            st = reverseStr(temp.Substring(0, 4));
+            return st;
+        }
+        private static bool SlashOK(string st)
+        {
+            return st.IndexOf('/') > -1;
+        }
+        /// <summary>
+        /// A callsign is accepted only when slashes are allowed or absent. It then needs one digit
+        /// or letter, a letter, a digit, optionally more digits, and at least one letter after
+        /// those, with letters only to the end.
+        /// </summary>
+        public static bool checkValidCall(string st, bool slashLegal)
+        {
+            bool b = true;
+            int FS = st.IndexOf('/');
+            if (FS > -1 && slashLegal == false)
+            {
+                b = false;
+                return b;
+            }
+            // A slash at index 2 or 3 is taken as a short prefix, such as "DL/", and only the part
+            // after it is checked.
+            if (FS == 2 || FS == 3)
+            {
+                st = st.Substring(FS + 1, st.Length - FS - 1);
+
+            }
+            // After any prefix is removed, everything from the next slash onward is treated as a
+            // suffix and dropped.
+            FS = st.IndexOf('/');
+            if (FS > -1)
+            {
+                st = st.Substring(0, FS);
+            }
+            // The checks below read st[0] to st[2], so at least four characters are needed here.
+            if (st.Length < 4)
+            {
+                b = false;
+                return b;
+            }
+            else if (char.IsDigit(st[0]))
+            {
+                if (char.IsLetter(st[1]) && char.IsDigit(st[2]))
+                {
+                    int z = 0;
+                    // Extra digits after the first digit are allowed. If the loop ends on digits
+                    // only, the call has no letter suffix and falls through to the final false.
+                    for (z = 3; z < st.Length; z++)
+                    {
+                        if (char.IsDigit(st[z]))
+                        {
+                            continue;
+                        }
+                        else if (char.IsLetter(st[z]))
+                        {
+                            // Once a letter is seen, every remaining character must be a letter.
+                            // "2E0ABC" passes, but "2E0A1" does not.
+                            for (int i2 = z; i2 < st.Length; i2++)
+                            {
+                                if (char.IsLetter(st[i2]) == false)
+                                {
+                                    b = false;
+                                    return b;
+                                }
+                            }
+                            b = true;
+                            return b;
+                        }
+                        else
+
+                        {
+                            b = false;
+                            return b;
+                        }
+                    }
+                }
+                else
+                {
+
+                    b = false;
+                    return b;
+                }
+            }
+            else if (char.IsLetter(st[0]))
+            {
+                if (char.IsLetter(st[1]) && char.IsDigit(st[2]))
+                {
+                    int z = 0;
+                    for (z = 3; z < st.Length; z++)
+                    {
+                        if (char.IsDigit(st[z]))
+                        {
+                            continue;
+                        }
+                        else if (char.IsLetter(st[z]))
+                        {
+                            int i2 = 0;
+                            for (i2 = z; i2 < st.Length; i2++)
+                            {
+                                if (char.IsLetter(st[i2]) == false)
+                                {
+                                    b = false;
+                                    return b;
+                                }
+                            }
+                            b = true;
+                            return b;
+                        }
+                        else
+
+                        {
+                            b = false;
+                            return b;
+                        }
+                    }
+                }
+            }
+            b = false;
+            return b;
+        }
+        public static bool checkValidMode(string st)
+        {
+            bool b = false;
+            return b;
+        }
+        public static bool checkValidBand(string st)
+        {
+            bool b = false;
+            string tst = string.Empty;
+            // A name with no digit is rejected before the lookup.
+            for (int i = 0; i < st.Length; i++)
+            {
+                if (char.IsDigit(st[i]))
+                    tst += st[i];
+            }
+            if (tst.Length == 0)
+            {
+
+
+                return false;
+            }
+            // The match is exact and case-sensitive, so "20m" is rejected.
+            switch (st)
+            {
+                case "70CM":
+                case "23CM":
+                case "13CM":
+                case "2M":
+                case "4M":
+                case "6M":
+                case "10M":
+                case "12M":
+                case "15M":
+                case "17M":
+                case "20M":
+                case "30M":
+                case "40M":
+                case "80M":
+                case "160M":
+                    b = true;
+                    break;
+                default:
+                    break;
+            }
+            return b;
+        }
+        public static bool checkValidWWFF(string st)
+        {
+            bool b = false;
+            bool fff = true;
+            // Only the first two dash-separated parts are examined, and any further parts are
+            // ignored.
+            string[] Splitt = st.Split('-');
+            if (Splitt.Length < 2)
+            {
+                return false;
+            }
+            st = Splitt[0];
+            // The part before the dash must be longer than two characters and end in "FF", as in
+            // "ONFF".
+            if (st.Length > 2 && st.Substring(st.Length - 2, 2) == "FF")
+            {
+                b = true;
+            }
+            st = Splitt[1];
+            // Every character after the dash must be a digit.
+            for (int i = 0; i < Splitt[1].Length; i++)
+                if (!char.IsDigit(st[i]))
+                {
+                    fff = false;
+                    break;
+                }
+            if (fff && b)
+            {
+                b = true;
+            }
+            else
+            {
+                b = false;
+            }
+
+            return b;
+        }
+        public static bool checkValidDefPrefix(string st)
+        {
+            bool b = false;
+            return b;
+        }
+    }
+}
