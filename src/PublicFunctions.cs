@@ -1,8 +1,9 @@
 using System;
+using WWFF_logger;
 
 namespace WWFF_Logger
 {
-    class PublicFunctions
+    class Functions
     {
     public static string reverseStr(string st)
         {
@@ -23,7 +24,7 @@ namespace WWFF_Logger
         /// example, ("AB", 5) gives "AB   ". Substring throws if x is negative or longer than the
         /// text plus the padding.
         /// </summary>
-        public static string spaceEfter(string st, int x) {
+        public static string SpaceEfter(string st, int x) {
             string spc = "                                                                                                                             ";
             string temp = st + spc;
             st = temp.Substring(0, x);
@@ -159,6 +160,15 @@ namespace WWFF_Logger
         public static bool checkValidMode(string st)
         {
             bool b = false;
+            switch (st)
+            {
+                case "SSB":
+                case "CW":
+                case "FM":
+                case "DIGI":
+                    b = true;
+                    break;
+            }
             return b;
         }
         public static bool checkValidBand(string st)
@@ -239,10 +249,33 @@ namespace WWFF_Logger
 
             return b;
         }
+        /// <summary>
+        /// The check above, on the upper-cased text, and with checkList also the program before the
+        /// dash must be in WWFF_Logger.ValidWWFFs. stRetur is the standard form: "ozff-20" gives
+        /// "OZFF-0020".
+        /// </summary>
+        public static CheckRetur checkValidWWFF(string st, bool checkList)
+        {
+            CheckRetur retur = new CheckRetur();
+            string[] Splitt = st.Trim().ToUpper().Split('-');
+            retur.bolRetur = checkValidWWFF(st.Trim().ToUpper());
+            if (retur.bolRetur && checkList)
+                retur.bolRetur = WWFF_Logger.ValidWWFFs.Contains(Splitt[0]);
+            if (retur.bolRetur)
+                retur.stRetur = Splitt[0] + "-" + Splitt[1].PadLeft(4, '0');
+            return retur;
+        }
         public static bool checkValidDefPrefix(string st)
         {
             bool b = false;
+            // The first two places of a call, as checkValidCall wants them: OZ, DL or 2E.
+            if (st.Length == 2 && char.IsLetterOrDigit(st[0]) && char.IsLetter(st[1]))
+                b = true;
             return b;
+        }
+        public static bool checkFalseTrue(string st)
+        {
+            return st.ToUpper() == "TRUE";
         }
     }
 }
