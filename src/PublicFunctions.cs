@@ -203,6 +203,7 @@ namespace WWFF_Logger
                 case "20M":
                 case "30M":
                 case "40M":
+                case "60M":
                 case "80M":
                 case "160M":
                     b = true;

@@ -566,9 +566,9 @@ namespace WWFF_Logger
 						// after the first space is the remark; a bare REM throws in Substring.
 						string strRem = textBoxInput.Text.Trim();
 						strRem = strRem.Substring(strRem.IndexOf(' '),strRem.Length - strRem.IndexOf(' ')).Trim();
-						// The remark file has the ADIF name with the extension cut at the first
+						// The remark file has the ADIF name with the extension cut at the last
 						// '.', plus ".txt".
-						string fileRem = fileAdif.Substring(0,fileAdif.IndexOf('.')) + ".txt";
+						string fileRem = fileAdif.Substring(0,fileAdif.LastIndexOf('.')) + ".txt";
 						string[] dagen = DateAndTime();
 						// Line form: "yyyyMMdd HHmmss BAND REF : text".
 						strRem = dagen[0] + " " + dagen[1] + " " + defaults.BAND + " " + defaults.MY_SIG + " : " + strRem.Trim();
@@ -701,7 +701,7 @@ namespace WWFF_Logger
 				textBoxInput.Update();
 			}
 			
-			
+			textBoxInput.Focus();
 		}
 		
 		//Zap the last QSO in the screen and file
@@ -744,10 +744,17 @@ namespace WWFF_Logger
 				Console.WriteLine("Error on file {0}", fullPa);
 				Console.WriteLine(ex.Message);
 			}
-			// Item 0 is the newest because of the reversed display. textLog keeps the line, so the
-			// next contact rebuilds the list with it.
-			if (listBoxLog.Items.Count > 0)
+			// Item 0 is the newest because of the reversed display. The newest entry of textLog
+			// goes too, so the next contact does not rebuild the list with it.
+			if (listBoxLog.Items.Count > 0) {
 				listBoxLog.Items.Remove(listBoxLog.Items[0]);
+				if (textLog.Count > 1)
+					textLog.RemoveAt(textLog.Count - 1);
+				else
+					textLog[0] = "";
+				index--;
+				FyldITextboxe();
+			}
 			listBoxLog.Update();
 		}
 		
@@ -875,6 +882,7 @@ namespace WWFF_Logger
 		void buttonCancel_Click(object sender, EventArgs e)
 		{
 			this.textBoxInput.Text = "";
+			textBoxInput.Focus();
 		}
 		
 		void WWFF_Logger_Load(object sender, EventArgs e)
@@ -962,9 +970,8 @@ namespace WWFF_Logger
 							if (qso.STATION_CALLSIGN != "" && qso.CALL != "") {	
 								//Show QSO
 								index++;
-								// Unlike live entry, this line has no band column.
 								string cho = qso.TIME_ON + " " + Functions.SpaceEfter(qso.CALL,13) + " " + Functions.SpaceEfter(qso.RST_SENT,3) + " " +
-									Functions.SpaceEfter(qso.RST_RCVD,3) + " " + Functions.SpaceEfter(qso.SIG,10);
+									Functions.SpaceEfter(qso.RST_RCVD,3) + " " + Functions.SpaceEfter(qso.BAND,4) + " " + Functions.SpaceEfter(qso.SIG,10);
 								if (textLog[0] == "") {
 									textLog[0] = cho;
 								} else { textLog.Add(cho);		}
