@@ -258,8 +258,9 @@ namespace WWFF_Logger
         public static CheckRetur checkValidWWFF(string st, bool checkList)
         {
             CheckRetur retur = new CheckRetur();
-            string[] Splitt = st.Trim().ToUpper().Split('-');
-            retur.bolRetur = checkValidWWFF(st.Trim().ToUpper());
+            st = st.Trim().ToUpper();
+            string[] Splitt = st.Split('-');
+            retur.bolRetur = checkValidWWFF(st);
             if (retur.bolRetur && checkList)
                 retur.bolRetur = WWFF_Logger.ValidWWFFs.Contains(Splitt[0]);
             if (retur.bolRetur)
