@@ -36,7 +36,7 @@ namespace WWFF_Logger
             // Reversing the padded text puts its end first, so the leading part of the reversed
             // string holds the tail of st.
             string temp = reverseStr(spc + st);
-            st = reverseStr(temp.Substring(0, 4));
+            st = reverseStr(temp.Substring(0, x));
             return st;
         }
         private static bool SlashOK(string st)

@@ -319,7 +319,7 @@ namespace WWFF_Logger
 						sw.Close();
 						sw = null;
 					
-				} catch (IOException ex) {
+				} catch (Exception ex) {
 					string curDir = Directory.GetCurrentDirectory();
 					string fullPa = Path.Combine(curDir, fileAdif);
 					Console.WriteLine("Error on file {0}", fullPa);
@@ -369,11 +369,12 @@ namespace WWFF_Logger
 					sw = null;
 				
 				
-			} catch (IOException ex) {
+			} catch (Exception ex) {
 				string curDir = Directory.GetCurrentDirectory();
-				string fullPa = Path.Combine(curDir, path);
+				string fullPa = Path.Combine(curDir, fileAdif);
 				Console.WriteLine("Error on file {0}", fullPa);
 				Console.WriteLine(ex.Message);
+				MessageBox.Show("Error on file " + fullPa + "\n" + ex.Message + "\nThe contact is not saved.");
 			}
 			
 		}
@@ -460,8 +461,7 @@ namespace WWFF_Logger
 				QSO qso = new QSO();
 				bool qsoOk = false;
 				int comoCount = como.Length;
-				// Commands that take a value read como[1], so entering such a command alone throws
-				// IndexOutOfRange.
+				// Commands that take a value read como[1], so such a command alone does nothing.
 				string eChange = como[0];
 				
 				// Treats a reference typed alone as the FF command. "OZFF-0020" has FF at 2 and
@@ -528,15 +528,18 @@ namespace WWFF_Logger
 					
 					//Set own call
 					case "CALL":
+						if (comoCount < 2) break;
 			               // The call is stored without validation, unlike OPR and the settings
-			               // loader.
+			               // loader. A new call also renames the ADIF target, as FF does.
 			               defaults.STATION_CALLSIGN = como[1];
 						qso.STATION_CALLSIGN = defaults.STATION_CALLSIGN;
+						SetAdifFile();
 						FyldITextboxe();
 						SaveSettings();
 						break;
 
 					case "BAND":
+						if (comoCount < 2) break;
 						string BAND  = como[1];
 						// "20" becomes "20M", while "20M" is kept as is. No band validation
 						// happens here.
@@ -554,7 +557,7 @@ namespace WWFF_Logger
 					
 					case "DEF":
 					case "DEFAULT":
-						if (Functions.checkValidDefPrefix(como[1]))
+						if (comoCount > 1 && Functions.checkValidDefPrefix(como[1]))
 						{
 							defPrefix = como[1];
 							FyldITextboxe();
@@ -562,8 +565,9 @@ namespace WWFF_Logger
 						}
 						break;
 					case "REM":
+						if (comoCount < 2) break;
 						// Uses the original-case text, so remarks keep their case. Everything
-						// after the first space is the remark; a bare REM throws in Substring.
+						// after the first space is the remark.
 						string strRem = textBoxInput.Text.Trim();
 						strRem = strRem.Substring(strRem.IndexOf(' '),strRem.Length - strRem.IndexOf(' ')).Trim();
 						// The remark file has the ADIF name with the extension cut at the last
@@ -582,17 +586,18 @@ namespace WWFF_Logger
 								sw.Close();
 								sw = null;
 							
-						} catch (IOException ex) {
+						} catch (Exception ex) {
 							string curDir = Directory.GetCurrentDirectory();
-							string fullPa = Path.Combine(curDir, fileAdif);
+							string fullPa = Path.Combine(curDir, fileRem);
 							Console.WriteLine("Error on file {0}", fullPa);
 							Console.WriteLine(ex.Message);
+							MessageBox.Show("Error on file " + fullPa + "\n" + ex.Message + "\nThe remark is not saved.");
 						}
 						break;
 						
 					
 					case "OPR":
-				            if (Functions.checkValidCall(como[1],false)) {
+				            if (comoCount > 1 && Functions.checkValidCall(como[1],false)) {
 				               defaults.OPERATOR = como[1];
 				            	qso.OPERATOR = defaults.OPERATOR;
 								FyldITextboxe();
@@ -683,7 +688,7 @@ namespace WWFF_Logger
 					}
 					listBoxLog.Update();
 					
-					// Written only after the screen update. A file error is logged to the console
+					// Written only after the screen update. A file error is shown in a message box
 					// and the line stays on screen.
 					SaveQso(qso);
 				}
@@ -706,8 +711,8 @@ namespace WWFF_Logger
 		
 		//Zap the last QSO in the screen and file
 		private void ExeZap() {
-			// Removes the last record. The file ends with a newline, so the final split element is
-			// empty and Length-2 is the last record line.
+			// Removes the last record: the last line with <EOR>, passing over the empty lines that
+			// earlier zaps left. The file ends with a newline, so the final split element is empty.
 			string[] layarr;
 			try {
                 string text = File.ReadAllText(fileAdif);
@@ -717,7 +722,11 @@ namespace WWFF_Logger
 						layarr[i] = layarr[i].Trim();
 				}
 				
-				layarr[layarr.Length -2] = "";
+				int last = layarr.Length -2;
+				while (last >= 0 && layarr[last].IndexOf("<EOR>") < 0)
+					last--;
+				if (last >= 0)
+					layarr[last] = "";
 			} catch (IOException ) {
 				return;
 			}
@@ -812,6 +821,12 @@ namespace WWFF_Logger
 
     public void StartRec(string waveFilen)
     {
+        // One recording at a time: F6 ends it before the next one starts.
+        if (waveSource != null) return;
+        // Playback holds the file open, so it is released before the file is written again.
+        waveSource_DisposeWave();
+        if (!Directory.Exists(pathWave))
+            Directory.CreateDirectory(pathWave);
         waveSource = new WaveIn();
 		// 44.1 kHz mono. NAudio defaults to 16-bit samples.
 		waveSource.WaveFormat = new WaveFormat( 44100, 1);
@@ -906,7 +921,7 @@ namespace WWFF_Logger
 				
 				string c = this.openFileDialog1.FileName;
 				
-				string[] myArray = c.Substring(pathAdif.Length, c.Length - pathAdif.Length).Split('_');  
+				string[] myArray = Path.GetFileName(c).Split('_');  
 				
 				
 				try {
@@ -1036,16 +1051,18 @@ namespace WWFF_Logger
 		
 		
 		/// <summary>
-		/// Writes only these six keys. PHONECQ and CWCQ lines are dropped from the file on save.
+		/// Writes the eight keys that the start reads.
 		/// </summary>
 		public void SaveSettings() {
-			string[] arrLines = new string[] {"MODE: ", "FF: ", "OPR: ", "CALL: ", "BAND: ", "DEFAULT: " };
+			string[] arrLines = new string[] {"MODE: ", "FF: ", "OPR: ", "CALL: ", "BAND: ", "DEFAULT: ", "PHONECQ: ", "CWCQ: " };
 			arrLines[0] = arrLines[0] + defaults.MODE;
 			arrLines[1] = arrLines[1] + defaults.MY_SIG;
 			arrLines[2] = arrLines[2] + defaults.OPERATOR;
 			arrLines[3] = arrLines[3] + defaults.STATION_CALLSIGN;
 			arrLines[4] = arrLines[4] + defaults.BAND;
 			arrLines[5] = arrLines[5] + defPrefix;
+			arrLines[6] = arrLines[6] + defaults.PHONECQ.ToString().ToUpper();
+			arrLines[7] = arrLines[7] + defaults.CWCQ.ToString().ToUpper();
 			File.WriteAllLines(fileMySettings, arrLines);
 		}
 		
@@ -1174,6 +1191,7 @@ namespace WWFF_Logger
 					// Takes the first 9 characters as the reference, as in "OZFF-0020". A shorter
 					// selection throws.
 					defaults.MY_SIG = ChooseWWFF.SelectedText.Substring(0,9).Trim();
+					SetAdifFile();
 					FyldITextboxe();
 				}
 			}
@@ -1207,8 +1225,8 @@ namespace WWFF_Logger
 								if (e.Shift) {
 									if (!File.Exists(pathWavefil))
 										File.Delete(pathWavefil);
-									// A new WaveIn is created on each press, so press F6 before
-									// recording again.
+									// Ignored while a recording runs: press F6 before recording
+									// again.
 									StartRec(pathWavefil);
 									}
 								else {

@@ -65,6 +65,30 @@ namespace WWFF_Logger.Tests
 			return items;
 		}
 		
+		/// <summary>
+		/// Runs the action and gives the text of the message box that it shows, closing it; null
+		/// when none is shown.
+		/// </summary>
+		public static string MessageOf(Action action)
+		{
+			string message = null;
+			EventHandler close = delegate {
+				foreach (Form box in Application.OpenForms)
+					if (box.GetType().Name == "MessageBoxForm" && box.Visible) {
+						message = Get<string>(box, "msgbox_text");
+						box.Close();
+						return;
+					}
+			};
+			Application.Idle += close;
+			try {
+				action();
+			} finally {
+				Application.Idle -= close;
+			}
+			return message;
+		}
+		
 		public static string AdifText()
 		{
 			return File.ReadAllText(WWFF_Logger.fileAdif);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using NAudio.Wave;
@@ -67,6 +68,44 @@ namespace WWFF_Logger.Tests
 				Assert.Equal(4, adif.Split('\n').Count(l => l.Contains("<EOR>")));
 				Assert.Contains("<CALL:6>DL2XYZ <QSO_DATE:8>" + Today(), adif);
 				Assert.Contains("<RST_SENT:2>57 <RST_RCVD:2>58 <BAND:3>20M <MODE:3>SSB <MY_SIG:9>OZFF-0000 <SIG:9>ONFF-0001 <EOR>", adif);
+				
+				using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+					Assert.Contains("X1TEST-P @ OZFF-0000 " + Today() + ".adi", MessageOf(delegate { Enter(form, "SM3ABC"); }));
+			}
+		}
+		
+		[Fact]
+		public void OpenAdifShowsItsContactsAndLogsOnInTheOpenedFile()
+		{
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".adi");
+			using (WWFF_Logger form = NewForm()) {
+				Enter(form, "DL2XYZ 57 58 ONFF-0001");
+				File.Move(WWFF_Logger.fileAdif, file);
+			}
+			try {
+				using (WWFF_Logger form = NewForm("BAND: 40M")) {
+					OpenFileDialog dialog = Get<OpenFileDialog>(form, "openFileDialog1");
+					EventHandler open = delegate {
+						Form shown = Get<Form>(dialog, "form");
+						if (shown != null && shown.Visible) {
+							((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = file;
+							((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+						}
+					};
+					Application.Idle += open;
+					try {
+						Get<ToolStripMenuItem>(form, "openADIFToolStripMenuItem").PerformClick();
+					} finally {
+						Application.Idle -= open;
+					}
+					Assert.Contains(" DL2XYZ        57  58  20M  ONFF-0001", Shown(form).Single());
+					Assert.Equal("20M", Text(form, "labelBand"));
+					Assert.Equal("1", Text(form, "labelIndex"));
+					Enter(form, "OZ1ABC");
+					Assert.Contains("<CALL:6>OZ1ABC", File.ReadAllText(file));
+				}
+			} finally {
+				File.Delete(file);
 			}
 		}
 		
@@ -80,6 +119,9 @@ namespace WWFF_Logger.Tests
 					Assert.Contains("MODE: " + mode, Settings());
 					Assert.Equal(mode == "CW" || mode == "DIGI" ? "599" : "59", form.defaults.RST_SENT);
 				}
+				foreach (string bare in new string[] { "CALL", "BAND", "DEF", "OPR", "REM" })
+					Enter(form, bare);
+				Assert.Equal("X1TEST/P", Text(form, "labelStCall"));
 				Enter(form, "CALL OZ5ABC/P");
 				Enter(form, "BAND 40");
 				Enter(form, "DEF DL");
@@ -90,7 +132,7 @@ namespace WWFF_Logger.Tests
 				Assert.Equal("DL", Text(form, "labelDefPrefix"));
 				Assert.Equal("OZ1OPR", Text(form, "LabelOperator"));
 				Assert.Equal("OZFF-0020", Text(form, "labelFF"));
-				Assert.Equal("MODE: SSB\nFF: OZFF-0020\nOPR: OZ1OPR\nCALL: OZ5ABC/P\nBAND: 40M\nDEFAULT: DL\n", Settings().Replace("\r", ""));
+				Assert.Equal("MODE: SSB\nFF: OZFF-0020\nOPR: OZ1OPR\nCALL: OZ5ABC/P\nBAND: 40M\nDEFAULT: DL\nPHONECQ: FALSE\nCWCQ: FALSE\n", Settings().Replace("\r", ""));
 				
 				Enter(form, "1ABC");
 				Assert.Contains("<OPERATOR:6>OZ1OPR <STATION_CALLSIGN:8>OZ5ABC/P <CALL:6>DL1ABC", 
@@ -107,6 +149,8 @@ namespace WWFF_Logger.Tests
 				string rem = File.ReadAllText(Path.Combine(Folder, "adif", "X1TEST-P @ OZFF-0000 " + Today() + ".txt"));
 				Assert.StartsWith(Today() + " ", rem);
 				Assert.Contains(" 20M OZFF-0000 : Nice Pile-up", rem);
+				using (new FileStream(Path.Combine(Folder, "adif", "X1TEST-P @ OZFF-0000 " + Today() + ".txt"), FileMode.Open, FileAccess.Read, FileShare.None))
+					Assert.Contains("X1TEST-P @ OZFF-0000 " + Today() + ".txt", MessageOf(delegate { Enter(form, "REM Rain"); }));
 			}
 		}
 		
@@ -116,6 +160,8 @@ namespace WWFF_Logger.Tests
 			using (WWFF_Logger form = NewForm()) {
 				Enter(form, "OZ1ABC");
 				Enter(form, "DL2XYZ");
+				Enter(form, "OH2ABC");
+				Enter(form, "ZAP");
 				Enter(form, "ZAP");
 				Enter(form, "SM3ABC");
 				string[] shown = Shown(form);
@@ -125,6 +171,7 @@ namespace WWFF_Logger.Tests
 				Assert.Equal("2", Text(form, "labelIndex"));
 				string adif = AdifText();
 				Assert.DoesNotContain("DL2XYZ", adif);
+				Assert.DoesNotContain("OH2ABC", adif);
 				Assert.Contains("SM3ABC", adif);
 			}
 		}
@@ -207,7 +254,7 @@ namespace WWFF_Logger.Tests
 		[Fact]
 		public void ShiftF1RecordsACqMessageUntilF6AndF1PlaysIt()
 		{
-			using (WWFF_Logger form = NewForm("PHONECQ: TRUE")) {
+			using (WWFF_Logger form = NewForm()) {
 				Call(form, "Form1_KeyDown", form, new KeyEventArgs(Keys.F1 | Keys.Shift));
 				Thread.Sleep(450);
 				Call(form, "Form1_KeyDown", form, new KeyEventArgs(Keys.F6));
@@ -223,6 +270,10 @@ namespace WWFF_Logger.Tests
 				Assert.NotNull(Get<DirectSoundOut>(form, "output"));
 				Call(form, "Form1_KeyDown", form, new KeyEventArgs(Keys.F11));
 				Call(form, "Form1_KeyDown", form, new KeyEventArgs(Keys.F12));
+				
+				Call(form, "Form1_KeyDown", form, new KeyEventArgs(Keys.F1 | Keys.Shift));
+				Assert.NotNull(form.waveFil);
+				Call(form, "Form1_KeyDown", form, new KeyEventArgs(Keys.F6));
 			}
 		}
 	}

@@ -22,6 +22,12 @@ namespace WWFF_Logger.Tests
 			Assert.Equal(valid, Functions.checkValidCall(call, slashLegal));
 		}
 		
+		[Fact]
+		public void SpaceFoerPadsOnTheLeftToTheWidthAsked()
+		{
+			Assert.Equal("     AB", Functions.spaceFør("AB", 7));
+		}
+		
 		[Theory]
 		[InlineData("60M", true)]
 		[InlineData("20m", false)]
