@@ -146,10 +146,11 @@ namespace WWFF_Logger.Tests
 			Assert.Contains(".", Folder);
 			using (WWFF_Logger form = NewForm()) {
 				Enter(form, "REM Nice Pile-up");
-				string rem = File.ReadAllText(Path.Combine(Folder, "adif", "X1TEST-P @ OZFF-0000 " + Today() + ".txt"));
+				string remFile = Path.Combine(Folder, "adif", "X1TEST-P @ OZFF-0000 " + Today() + ".txt");
+				string rem = File.ReadAllText(remFile);
 				Assert.StartsWith(Today() + " ", rem);
 				Assert.Contains(" 20M OZFF-0000 : Nice Pile-up", rem);
-				using (new FileStream(Path.Combine(Folder, "adif", "X1TEST-P @ OZFF-0000 " + Today() + ".txt"), FileMode.Open, FileAccess.Read, FileShare.None))
+				using (new FileStream(remFile, FileMode.Open, FileAccess.Read, FileShare.None))
 					Assert.Contains("X1TEST-P @ OZFF-0000 " + Today() + ".txt", MessageOf(delegate { Enter(form, "REM Rain"); }));
 			}
 		}
