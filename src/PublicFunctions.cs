@@ -216,7 +216,7 @@ namespace WWFF_Logger
         public static bool checkValidWWFF(string st)
         {
             bool b = false;
-            bool fff = true;
+            bool allDigits = true;
             // Only the first two dash-separated parts are examined, and any further parts are
             // ignored.
             string[] Splitt = st.Split('-');
@@ -236,10 +236,10 @@ namespace WWFF_Logger
             for (int i = 0; i < Splitt[1].Length; i++)
                 if (!char.IsDigit(st[i]))
                 {
-                    fff = false;
+                    allDigits = false;
                     break;
                 }
-            if (fff && b)
+            if (allDigits && b)
             {
                 b = true;
             }

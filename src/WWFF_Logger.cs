@@ -37,7 +37,7 @@ namespace WWFF_Logger
 		public static string fileWave = "";
 		public static string fileFFs = Directory.GetCurrentDirectory()  + @"\FFareas.txt";
 		
-		public static string fileValisFF = Directory.GetCurrentDirectory()  + @"\ValidFFs.txt";  
+		public static string fileValidFFs = Directory.GetCurrentDirectory()  + @"\ValidFFs.txt";  
 		public static string fileMySettings = Directory.GetCurrentDirectory()  + @"\mysettings.dat";  
 		
 		
@@ -111,7 +111,7 @@ namespace WWFF_Logger
 		private System.Windows.Forms.Timer timer1;
 		private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
 		private System.Windows.Forms.OpenFileDialog openFileDialog2;
-		private System.Windows.Forms.ToolStripMenuItem setupToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem bandToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem mToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem modeToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem sSBToolStripMenuItem;
@@ -130,9 +130,9 @@ namespace WWFF_Logger
 		private System.Windows.Forms.ToolStripMenuItem mToolStripMenuItem10;
 		private System.Windows.Forms.ToolStripMenuItem mToolStripMenuItem11;
 		private System.Windows.Forms.ToolStripMenuItem mToolStripMenuItem12;
-		private System.Windows.Forms.ToolStripMenuItem setUpToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem wWFFToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem importWWFFListToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem choseWWFFToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem chooseWWFFToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem saveSetupToolStripMenuItem;
 		
 		public WWFF_Logger()
@@ -159,9 +159,9 @@ namespace WWFF_Logger
 				Directory.CreateDirectory(WWFF_Logger.pathAdif);
 			
 			//Check if WWFF_list exist
-			if (File.Exists(WWFF_Logger.fileValisFF)) {
+			if (File.Exists(WWFF_Logger.fileValidFFs)) {
 				//Read WWFF_list
-				string[] layarr = File.ReadAllText(WWFF_Logger.fileValisFF).Split('\n');
+				string[] layarr = File.ReadAllText(WWFF_Logger.fileValidFFs).Split('\n');
 				// Splitting on '\n' and trimming removes a trailing '\r'. A file ending in a
 				// newline adds one empty entry.
 				for (int i = 0; i < layarr.Length; i++) {
@@ -174,7 +174,7 @@ namespace WWFF_Logger
 				
                 // The list is written once, so later runs read it from disk and edits to the file
                 // take effect.
-                File.WriteAllLines(WWFF_Logger.fileValisFF, arrLines);
+                File.WriteAllLines(WWFF_Logger.fileValidFFs, arrLines);
 
 				
 				for (int i = 0; i < arrLines.Length; i++) {
@@ -679,10 +679,10 @@ namespace WWFF_Logger
 						textLog[0] = cho;
 					} else { textLog.Add(cho);		}
 					// The list shows the newest first, so item 0 on screen is the latest contact.
-					string[] GetLength = textLog.ToArray();
-					Array.Reverse(GetLength);
+					string[] newestFirst = textLog.ToArray();
+					Array.Reverse(newestFirst);
 					listBoxLog.Items.Clear();
-					foreach (string el in GetLength)
+					foreach (string el in newestFirst)
 					{
 						listBoxLog.Items.Add(el);
 					}
@@ -990,10 +990,10 @@ namespace WWFF_Logger
 								if (textLog[0] == "") {
 									textLog[0] = cho;
 								} else { textLog.Add(cho);		}
-								string[] GetLength = textLog.ToArray();
-								Array.Reverse(GetLength);
+								string[] newestFirst = textLog.ToArray();
+								Array.Reverse(newestFirst);
 								listBoxLog.Items.Clear();
-								foreach (string Strel in GetLength)
+								foreach (string Strel in newestFirst)
 								{
 									listBoxLog.Items.Add(Strel);
 								}
@@ -1174,7 +1174,7 @@ namespace WWFF_Logger
 			FyldITextboxe();
 		}
 		
-		void setUpToolStripMenuItem1_Click(object sender, EventArgs e)
+		void wWFFToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 		}
 		void importWWFFListToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1182,7 +1182,7 @@ namespace WWFF_Logger
 			ReadDirectory read = new ReadDirectory();
 			read.Show();
 		}
-		void choseWWFFToolStripMenuItem_Click(object sender, EventArgs e)
+		void chooseWWFFToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			
 			using (ChooseWWFF opt = new ChooseWWFF())
@@ -1312,7 +1312,7 @@ namespace WWFF_Logger
 			this.openADIFToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.saveSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.exitProgramToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.setupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.bandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.mToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.mToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.mToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -1331,9 +1331,9 @@ namespace WWFF_Logger
 			this.cWToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.fMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.digiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.setUpToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.wWFFToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.importWWFFListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.choseWWFFToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.chooseWWFFToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.textBoxInput = new System.Windows.Forms.TextBox();
 			this.listBoxLog = new System.Windows.Forms.ListBox();
@@ -1390,9 +1390,9 @@ namespace WWFF_Logger
 			this.menuStrip1.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
 			this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.fileToolStripMenuItem,
-			this.setupToolStripMenuItem,
+			this.bandToolStripMenuItem,
 			this.modeToolStripMenuItem,
-			this.setUpToolStripMenuItem1,
+			this.wWFFToolStripMenuItem,
 			this.helpToolStripMenuItem});
 			this.menuStrip1.Location = new System.Drawing.Point(0, 0);
 			this.menuStrip1.Name = "menuStrip1";
@@ -1433,9 +1433,9 @@ namespace WWFF_Logger
 			this.exitProgramToolStripMenuItem.Text = "Exit Program";
 			this.exitProgramToolStripMenuItem.Click += new System.EventHandler(this.exitProgramToolStripMenuItem_Click);
 			// 
-			// setupToolStripMenuItem
+			// bandToolStripMenuItem
 			// 
-			this.setupToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.bandToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.mToolStripMenuItem,
 			this.mToolStripMenuItem1,
 			this.mToolStripMenuItem2,
@@ -1449,10 +1449,10 @@ namespace WWFF_Logger
 			this.mToolStripMenuItem10,
 			this.mToolStripMenuItem11,
 			this.mToolStripMenuItem12});
-			this.setupToolStripMenuItem.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.setupToolStripMenuItem.Name = "setupToolStripMenuItem";
-			this.setupToolStripMenuItem.Size = new System.Drawing.Size(57, 22);
-			this.setupToolStripMenuItem.Text = "Band";
+			this.bandToolStripMenuItem.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.bandToolStripMenuItem.Name = "bandToolStripMenuItem";
+			this.bandToolStripMenuItem.Size = new System.Drawing.Size(57, 22);
+			this.bandToolStripMenuItem.Text = "Band";
 			// 
 			// mToolStripMenuItem
 			// 
@@ -1585,16 +1585,16 @@ namespace WWFF_Logger
 			this.digiToolStripMenuItem.Text = "Digi";
 			this.digiToolStripMenuItem.Click += new System.EventHandler(this.digiToolStripMenuItem_Click);
 			// 
-			// setUpToolStripMenuItem1
+			// wWFFToolStripMenuItem
 			// 
-			this.setUpToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.wWFFToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.importWWFFListToolStripMenuItem,
-			this.choseWWFFToolStripMenuItem});
-			this.setUpToolStripMenuItem1.Font = new System.Drawing.Font("Arial", 12F);
-			this.setUpToolStripMenuItem1.Name = "setUpToolStripMenuItem1";
-			this.setUpToolStripMenuItem1.Size = new System.Drawing.Size(70, 22);
-			this.setUpToolStripMenuItem1.Text = "WWFF";
-			this.setUpToolStripMenuItem1.Click += new System.EventHandler(this.setUpToolStripMenuItem1_Click);
+			this.chooseWWFFToolStripMenuItem});
+			this.wWFFToolStripMenuItem.Font = new System.Drawing.Font("Arial", 12F);
+			this.wWFFToolStripMenuItem.Name = "wWFFToolStripMenuItem";
+			this.wWFFToolStripMenuItem.Size = new System.Drawing.Size(70, 22);
+			this.wWFFToolStripMenuItem.Text = "WWFF";
+			this.wWFFToolStripMenuItem.Click += new System.EventHandler(this.wWFFToolStripMenuItem_Click);
 			// 
 			// importWWFFListToolStripMenuItem
 			// 
@@ -1603,12 +1603,12 @@ namespace WWFF_Logger
 			this.importWWFFListToolStripMenuItem.Text = "Import WWFF list";
 			this.importWWFFListToolStripMenuItem.Click += new System.EventHandler(this.importWWFFListToolStripMenuItem_Click);
 			// 
-			// choseWWFFToolStripMenuItem
+			// chooseWWFFToolStripMenuItem
 			// 
-			this.choseWWFFToolStripMenuItem.Name = "choseWWFFToolStripMenuItem";
-			this.choseWWFFToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
-			this.choseWWFFToolStripMenuItem.Text = "Choose WWFF";
-			this.choseWWFFToolStripMenuItem.Click += new System.EventHandler(this.choseWWFFToolStripMenuItem_Click);
+			this.chooseWWFFToolStripMenuItem.Name = "chooseWWFFToolStripMenuItem";
+			this.chooseWWFFToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+			this.chooseWWFFToolStripMenuItem.Text = "Choose WWFF";
+			this.chooseWWFFToolStripMenuItem.Click += new System.EventHandler(this.chooseWWFFToolStripMenuItem_Click);
 			// 
 			// helpToolStripMenuItem
 			// 

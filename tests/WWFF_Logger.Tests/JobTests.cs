@@ -224,7 +224,7 @@ namespace WWFF_Logger.Tests
 				};
 				Application.Idle += choose;
 				try {
-					Get<ToolStripMenuItem>(form, "choseWWFFToolStripMenuItem").PerformClick();
+					Get<ToolStripMenuItem>(form, "chooseWWFFToolStripMenuItem").PerformClick();
 				} finally {
 					Application.Idle -= choose;
 				}
