@@ -15,9 +15,7 @@ namespace WWFF_Logger
         }
         public static string ToStr(int x)
         {
-            string outp = "";
-            outp = x.ToString();
-            return outp;
+            return x.ToString();
         }
         /// <summary>
         /// Pads with spaces, then cuts to exactly x characters, so longer text is truncated. For

@@ -181,7 +181,6 @@ namespace WWFF_Logger
 					WWFF_Logger.ValidWWFFs.Add(arrLines[i]);
 					}
 				
-				arrLines = null;
 
 			}
 			
@@ -266,7 +265,6 @@ namespace WWFF_Logger
 		
 		}
 		
-		#pragma warning disable 414
 		public void SetSIG(string FF) {
 			defaults.MY_SIG = FF;
 		}
@@ -282,11 +280,8 @@ namespace WWFF_Logger
 			
 			myArray[0] = myArray[0].Trim(); //remove space end
 			
-			string[] DaTi = DateAndTime();
-			string dt = DaTi[0];
-			string tm = DaTi[1];
 			// The time part is not used, so every contact on the same UTC day shares the file.
-			fileAdif = pathAdif  + myArray[0] + " @ " + defaults.MY_SIG + " " + dt + ".adi";
+			fileAdif = pathAdif  + myArray[0] + " @ " + defaults.MY_SIG + " " + DateAndTime()[0] + ".adi";
 			
 		}
 		
@@ -295,9 +290,7 @@ namespace WWFF_Logger
 		/// Appends one ADIF record. It first creates the file with a header when it is absent.
 		/// </summary>
 		private void SaveQso(QSO q) {
-			bool exists = File.Exists(fileAdif);
-			
-			if (!exists) {   //Der findes ikke en .adi-fil; der skal dannes en med en header
+			if (!File.Exists(fileAdif)) {   //Der findes ikke en .adi-fil; der skal dannes en med en header
 				// Header lines in ADIF "<NAME:length>value" form, closed by <EOH>.
 				string[] layarr = new string[] {"< PROGRAMID:17>WWFFloggen by fenmero", "< PROGRAMVERSION:",  
 					"<EOH>", " ", "START OF NEW CALL: ", " "};
@@ -329,32 +322,31 @@ namespace WWFF_Logger
 			
 			// ok, hent QSO-data ind fra 'QSO'
 			
-			string line = "";
 			// Each field is "<NAME:n>value" with n as the character count. CALL "OZ1ABC" gives
 			// "<CALL:6>OZ1ABC". A null field throws here.
-			line = "<OPERATOR:" + q.OPERATOR.Length + ">" + q.OPERATOR;
+			string line = "<OPERATOR:" + q.OPERATOR.Length + ">" + q.OPERATOR;
 			
-			line +=  " <STATION_CALLSIGN:" + q.STATION_CALLSIGN.Length + ">" + q.STATION_CALLSIGN; ;
+			line +=  " <STATION_CALLSIGN:" + q.STATION_CALLSIGN.Length + ">" + q.STATION_CALLSIGN;
 			
-			line +=  " <CALL:" + q.CALL.Length + ">" + q.CALL; ;
+			line +=  " <CALL:" + q.CALL.Length + ">" + q.CALL;
 			
-			line +=  " <QSO_DATE:" + q.QSO_DATE.Length + ">" + q.QSO_DATE; ;
+			line +=  " <QSO_DATE:" + q.QSO_DATE.Length + ">" + q.QSO_DATE;
 			
-			line +=  " <TIME_ON:" + q.TIME_ON.Length + ">" + q.TIME_ON; ;
+			line +=  " <TIME_ON:" + q.TIME_ON.Length + ">" + q.TIME_ON;
 			
-			line +=  " <RST_SENT:" + q.RST_SENT.Length + ">" + q.RST_SENT; ;
+			line +=  " <RST_SENT:" + q.RST_SENT.Length + ">" + q.RST_SENT;
 			
-			line +=  " <RST_RCVD:" + q.RST_RCVD.Length + ">" + q.RST_RCVD; ;
+			line +=  " <RST_RCVD:" + q.RST_RCVD.Length + ">" + q.RST_RCVD;
 			
-			line +=  " <BAND:" + q.BAND.Length + ">" + q.BAND; ;
+			line +=  " <BAND:" + q.BAND.Length + ">" + q.BAND;
 			
-			line +=  " <MODE:" + q.MODE.Length + ">" + q.MODE; ;
+			line +=  " <MODE:" + q.MODE.Length + ">" + q.MODE;
 			
-			line +=  " <MY_SIG:" + q.MY_SIG.Length + ">" + q.MY_SIG; ;
+			line +=  " <MY_SIG:" + q.MY_SIG.Length + ">" + q.MY_SIG;
 			
 			// SIG is left out when empty, so contacts without a reference carry no SIG tag.
 			if (q.SIG != "")
-			line +=  " <SIG:" + q.SIG.Length + ">" + q.SIG; ;
+			line +=  " <SIG:" + q.SIG.Length + ">" + q.SIG;
 			
 			// One record per line, which ExeZap and the ADIF reader both rely on.
 			line += " <EOR>";
@@ -469,7 +461,6 @@ namespace WWFF_Logger
 				// also passes the <= 5 test.
 				if (eChange.Length > 4 &&  eChange.IndexOf('-') <= 5 && (eChange.IndexOf("FF") ==1 || eChange.IndexOf("FF") ==2))
 					{
-					comoCount = como.Length;
 					eChange = "FF";
 				}
 					
@@ -540,10 +531,9 @@ namespace WWFF_Logger
 
 					case "BAND":
 						if (comoCount < 2) break;
-						string BAND  = como[1];
 						// "20" becomes "20M", while "20M" is kept as is. No band validation
 						// happens here.
-						if (BAND.IndexOf("M") > -1) {
+						if (como[1].IndexOf("M") > -1) {
 							defaults.BAND = como[1];
 						} else {
 							defaults.BAND = como[1] + "M";	
@@ -921,9 +911,6 @@ namespace WWFF_Logger
 				
 				string c = this.openFileDialog1.FileName;
 				
-				string[] myArray = Path.GetFileName(c).Split('_');  
-				
-				
 				try {
 					string text = File.ReadAllText(c);
 					string[] q = text.Split('\n');
@@ -1073,10 +1060,6 @@ namespace WWFF_Logger
 		}
 		void labelFF_Click(object sender, EventArgs e)
 		{
-			bool flag = false;
-			if (flag) {
-				flag = true;
-			}
 		}
 		
 		
